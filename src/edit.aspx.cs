@@ -1,7 +1,6 @@
 using System;
 using System.Globalization;
 using System.Linq;
-using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
@@ -78,17 +77,19 @@ public class admin_users_edit : Page {
         foreach (CultureInfo culture in CultureInfo.GetCultures(CultureTypes.SpecificCultures).OrderBy(c => c.DisplayName)) {
             LocaleComboBox.Items.Add(new RadComboBoxItem { Text = culture.DisplayName, Value = culture.Name });
         }
-        for (int i = 0; i < Inputs.Length; i++) {
-            string stored = (string)user.Attribute(Inputs[i].ID);
-            string enforced = (string)policy?.Attribute(Inputs[i].ID);
+        Control[] inputs = Inputs;
+        Image[] alerts = Alerts;
+        for (int i = 0; i < inputs.Length; i++) {
+            string stored = (string)user.Attribute(inputs[i].ID);
+            string enforced = (string)policy?.Attribute(inputs[i].ID);
             if (!IsPostBack && stored != null) {
-                SetValue(Inputs[i], stored);
+                SetValue(inputs[i], stored);
             }
             if (enforced != null) {
-                SetValue(Inputs[i], enforced);
-                ((WebControl)Inputs[i]).Enabled = false;
-                if (Alerts[i] != null) {
-                    Alerts[i].Visible = true;
+                SetValue(inputs[i], enforced);
+                ((WebControl)inputs[i]).Enabled = false;
+                if (alerts[i] != null) {
+                    alerts[i].Visible = true;
                 }
             }
         }

@@ -20,9 +20,7 @@ public sealed class SiteHost : IDisposable {
             root = Path.GetDirectoryName(root);
         }
         Process.Start("cp", new[] { "-r", Path.Combine(root, "site"), Site }).WaitForExit();
-        process = Process.Start(new ProcessStartInfo("bash", new[] { Path.Combine(root, "run"), Site, "8180" }) {
-            RedirectStandardOutput = true,
-        });
+        process = Process.Start("bash", new[] { Path.Combine(root, "run"), Site, "8180" });
         for (int i = 0; i < 120; i++) {
             try {
                 if (Client.GetAsync(Page + "1").Result.IsSuccessStatusCode) {
