@@ -22,7 +22,7 @@ namespace ASP {
             // AddParsedSubObject appends children in call order, and that order is the render
             // order. Each setting is rendered as a literal, a label or an alert image, then the
             // input control. Moving a call separates an input from its caption.
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(__ctrl1);
             System.Web.UI.WebControls.Image __ctrl3;
             // Every setting has an alert image placed ahead of its input. These images are built
@@ -189,7 +189,7 @@ namespace ASP {
             __parser.AddParsedSubObject(__ctrl414);
             // Page Inspector trace data for the tab. The numeric arguments are passed unchanged
             // and have no role in what is rendered.
-            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,((System.Nullable<int>)(20840)),((System.Nullable<int>)(32314)),false});
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,20840,32314,false});
             return @__ctrl;
         }
         
@@ -200,7 +200,7 @@ namespace ASP {
             // Miscellaneous tab ends and the colour theme tab begins.
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                <!-- End of Miscellaneous Tab -->\r\n\r\n                 <!-- Beginning " +
                     "of Color Theme Tab -->\r\n                    ");
-            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,((System.Nullable<int>)(53154)),((System.Nullable<int>)(131)),true});
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,53154,131,true});
             return @__ctrl;
         }
         
@@ -213,7 +213,7 @@ namespace ASP {
                     "\r\n                                   \r\n                            <strong>Use th" +
                     "e System Wide color theme, or choose a different one for the user:</strong><br /" +
                     ">\r\n                            ");
-            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,((System.Nullable<int>)(53341)),((System.Nullable<int>)(280)),true});
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,53341,280,true});
             return @__ctrl;
         }
         
@@ -268,7 +268,7 @@ namespace ASP {
             // Items are added after the control's properties are set. System Wide is added first,
             // so it is the leftmost option.
             this.__BuildControl__control431(@__ctrl.Items);
-            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,((System.Nullable<int>)(53621)),((System.Nullable<int>)(358)),false});
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,53621,358,false});
             return @__ctrl;
         }
         
@@ -285,7 +285,7 @@ namespace ASP {
                     "           <legend class=\"title\">Base Color</legend>\r\n                        " +
                     "                    Please select the Base Color to use throughout Passwordsta" +
                     "te.&nbsp;");
-            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,((System.Nullable<int>)(53979)),((System.Nullable<int>)(491)),true});
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,53979,491,true});
             return @__ctrl;
         }
         
@@ -308,7 +308,7 @@ namespace ASP {
             // The tooltip gives the only explanation shown when the alert is visible. The image
             // carries no other text.
             @__ctrl.ToolTip = "Setting disabled - set by a Passwordstate Security Administrator.";
-            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,((System.Nullable<int>)(54470)),((System.Nullable<int>)(201)),false});
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,54470,201,false});
             return @__ctrl;
         }
         
@@ -319,7 +319,7 @@ namespace ASP {
             // base colour description above.
             @__ctrl = new System.Web.UI.LiteralControl("<br /><br />\r\n                                            <strong>Color Palette</strong>\r\n " +
                     "                                           ");
-            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,((System.Nullable<int>)(54671)),((System.Nullable<int>)(134)),true});
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,54671,134,true});
             return @__ctrl;
         }
         
@@ -328,7 +328,7 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl;
             // Whitespace only. It keeps the rendered HTML indented and has no visual effect.
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                ");
-            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,((System.Nullable<int>)(54869)),((System.Nullable<int>)(50)),true});
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,54869,50,true});
             return @__ctrl;
         }
         
@@ -346,7 +346,7 @@ namespace ASP {
             @__ctrl.Value = "Apex";
             // Page Inspector trace data for this item. The numbers are passed unchanged and do not
             // affect rendering.
-            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,((System.Nullable<int>)(55158)),((System.Nullable<int>)(52)),false});
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,55158,52,false});
             return @__ctrl;
         }
         
@@ -357,7 +357,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.Text = "Aspect";
             @__ctrl.Value = "Aspect";
-            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,((System.Nullable<int>)(55264)),((System.Nullable<int>)(56)),false});
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,55264,56,false});
             return @__ctrl;
         }
         
@@ -368,7 +368,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.Text = "Civic";
             @__ctrl.Value = "Civic";
-            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,((System.Nullable<int>)(55374)),((System.Nullable<int>)(54)),false});
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,55374,54,false});
             return @__ctrl;
         }
         
@@ -379,7 +379,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.Text = "Concourse";
             @__ctrl.Value = "Concourse";
-            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,((System.Nullable<int>)(55482)),((System.Nullable<int>)(62)),false});
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,55482,62,false});
             return @__ctrl;
         }
         
@@ -390,7 +390,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.Text = "Equity";
             @__ctrl.Value = "Equity";
-            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,((System.Nullable<int>)(55598)),((System.Nullable<int>)(56)),false});
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,55598,56,false});
             return @__ctrl;
         }
         
@@ -401,7 +401,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.Text = "Flow";
             @__ctrl.Value = "Flow";
-            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,((System.Nullable<int>)(55708)),((System.Nullable<int>)(52)),false});
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,55708,52,false});
             return @__ctrl;
         }
         
@@ -412,7 +412,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.Text = "Foundry";
             @__ctrl.Value = "Foundry";
-            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,((System.Nullable<int>)(55814)),((System.Nullable<int>)(58)),false});
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,55814,58,false});
             return @__ctrl;
         }
         
@@ -423,7 +423,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.Text = "Median";
             @__ctrl.Value = "Median";
-            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,((System.Nullable<int>)(55926)),((System.Nullable<int>)(56)),false});
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,55926,56,false});
             return @__ctrl;
         }
         
@@ -434,7 +434,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.Text = "Metro";
             @__ctrl.Value = "Metro";
-            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,((System.Nullable<int>)(56036)),((System.Nullable<int>)(54)),false});
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,56036,54,false});
             return @__ctrl;
         }
         
@@ -445,7 +445,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.Text = "Module";
             @__ctrl.Value = "Module";
-            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,((System.Nullable<int>)(56144)),((System.Nullable<int>)(56)),false});
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,56144,56,false});
             return @__ctrl;
         }
         
@@ -456,7 +456,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.Text = "Office";
             @__ctrl.Value = "Office";
-            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,((System.Nullable<int>)(56254)),((System.Nullable<int>)(56)),false});
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,56254,56,false});
             return @__ctrl;
         }
         
@@ -467,7 +467,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.Text = "Opulent";
             @__ctrl.Value = "Opulent";
-            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,((System.Nullable<int>)(56364)),((System.Nullable<int>)(58)),false});
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,56364,58,false});
             return @__ctrl;
         }
         
@@ -478,7 +478,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.Text = "Oriel";
             @__ctrl.Value = "Oriel";
-            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,((System.Nullable<int>)(56476)),((System.Nullable<int>)(54)),false});
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,56476,54,false});
             return @__ctrl;
         }
         
@@ -489,7 +489,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.Text = "Origin";
             @__ctrl.Value = "Origin";
-            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,((System.Nullable<int>)(56584)),((System.Nullable<int>)(56)),false});
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,56584,56,false});
             return @__ctrl;
         }
         
@@ -500,7 +500,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.Text = "Paper";
             @__ctrl.Value = "Paper";
-            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,((System.Nullable<int>)(56694)),((System.Nullable<int>)(54)),false});
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,56694,54,false});
             return @__ctrl;
         }
         
@@ -511,7 +511,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.Text = "Solstice";
             @__ctrl.Value = "Solstice";
-            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,((System.Nullable<int>)(56802)),((System.Nullable<int>)(60)),false});
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,56802,60,false});
             return @__ctrl;
         }
         
@@ -522,7 +522,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.Text = "Technic";
             @__ctrl.Value = "Technic";
-            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,((System.Nullable<int>)(56916)),((System.Nullable<int>)(58)),false});
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,56916,58,false});
             return @__ctrl;
         }
         
@@ -533,7 +533,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.Text = "Trek";
             @__ctrl.Value = "Trek";
-            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,((System.Nullable<int>)(57028)),((System.Nullable<int>)(52)),false});
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,57028,52,false});
             return @__ctrl;
         }
         
@@ -544,7 +544,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.Text = "Urban";
             @__ctrl.Value = "Urban";
-            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,((System.Nullable<int>)(57134)),((System.Nullable<int>)(54)),false});
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,57134,54,false});
             return @__ctrl;
         }
         
@@ -555,7 +555,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.Text = "Verve";
             @__ctrl.Value = "Verve";
-            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,((System.Nullable<int>)(57242)),((System.Nullable<int>)(54)),false});
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,57242,54,false});
             return @__ctrl;
         }
         
