@@ -1,5 +1,4 @@
 namespace ASP {
-    using System.Runtime.CompilerServices;
     using System.Web;
     using System.Web.UI;
     using System.Web.UI.HtmlControls;
@@ -951,9 +950,9 @@ namespace ASP {
 
         protected override void FrameworkInitialize() {
             base.FrameworkInitialize();
-            SetStringResourcePointer(RuntimeHelpers.GetObjectValue(__stringResource), 0);
+            SetStringResourcePointer(__stringResource, 0);
             __BuildControlTree(this);
-            AddWrappedFileDependencies(RuntimeHelpers.GetObjectValue(__fileDependencies));
+            AddWrappedFileDependencies(__fileDependencies);
             ValidateRequestMode = ValidateRequestMode.Disabled;
         }
 
