@@ -11,7 +11,7 @@ namespace ASP {
             Telerik.Web.UI.RadPageView @__ctrl;
             @__ctrl = new Telerik.Web.UI.RadPageView();
             // The field is assigned before any child is added, so page code can reach
-            // MiscellaneousPage through this property once the tree is built.
+            // MiscellaneousPage through this field once the tree is built.
             this.MiscellaneousPage = @__ctrl;
             // The skin is applied before ID and the other properties are set, so values set after
             // this line take precedence over what the skin supplies.
@@ -196,8 +196,8 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.LiteralControl __BuildControl__control429() {
             System.Web.UI.LiteralControl @__ctrl;
-            // These HTML comments are sent to the browser as part of the page. They mark where the
-            // Miscellaneous tab ends and the colour theme tab begins.
+            // These HTML comments mark where the Miscellaneous tab ends and the colour theme tab
+            // begins. The multi-page keeps only its page views, so they are not sent to the browser.
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                <!-- End of Miscellaneous Tab -->\r\n\r\n                 <!-- Beginning " +
                     "of Color Theme Tab -->\r\n                    ");
             this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,53154,131,true});
